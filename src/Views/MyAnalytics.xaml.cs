@@ -1,0 +1,32 @@
+using System;
+
+using TELROTEC;
+using TELROTEC.ViewModels;
+
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using TELROTEC.Assemblers;
+using System.Net.Http.Headers;
+using Microsoft.Identity.Client;
+using System.Net.Http;
+
+namespace TELROTEC.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class MyAnalytics : ContentPage
+    {
+        public MyAnalytics()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Pushes a new HomePage instead of popping, so this page stays on the navigation stack
+        /// beneath it.
+        /// </summary>
+        async void TapGestureRecognizerBackArrow_Tapped(System.Object sender, System.EventArgs e)
+        {
+            await Navigation.PushAsync(new HomePage());
+        }
+    }
+}

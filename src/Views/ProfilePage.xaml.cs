@@ -1,0 +1,79 @@
+using Microsoft.Identity.Client;
+using System;
+using System.Collections.Generic;
+using System.IdentityModel.Tokens.Jwt;
+using System.Linq;
+using System.Security.Claims;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace TELROTEC.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class ProfilePage : ContentPage
+    {
+        AuthenticationResult authenticationResult { get; set; }
+        AuthenticationResult authResult = null;
+
+        public ProfilePage(AuthenticationResult authResult)
+        {
+            authenticationResult = authResult;
+            InitializeComponent();
+        }
+        protected override void OnAppearing()
+        {
+            GetCliams();
+            base.OnAppearing();
+        }
+        public void GetCliams()
+        {
+            if (authenticationResult.IdToken != null)
+            {
+                JwtSecurityToken securityToken = new JwtSecurityTokenHandler().ReadJwtToken(authenticationResult.IdToken);
+                List<Claim> claims = securityToken.Claims.ToList();
+                if (securityToken != null)
+                {
+                    welcome.Text = "Welcome " + securityToken.Claims.FirstOrDefault(x => x.Type.Equals("name"))?.Value;
+                    designation.Text = securityToken.Claims.FirstOrDefault(x => x.Type.Equals("email"))?.Value ?? "";
+                }
+            }
+        }
+
+        async void TapGestureRecognizerHelpdesk_Tapped(object sender, EventArgs e)
+        {
+            await Xamarin.Essentials.Browser.OpenAsync("https://apps.powerapps.com/play/YOUR_APP_ID?tenantId=YOUR_TENANT_ID", Xamarin.Essentials.BrowserLaunchMode.SystemPreferred);
+
+        }
+
+        async void TapGestureRecognizerBackArrow_Tapped(object sender, EventArgs e)
+        {
+            await Navigation.PushAsync(new HomePage());
+        }
+
+        async void TapGestureRecognizerSignOut_Tapped(object sender, EventArgs e)
+        {
+            authenticationResult = authResult;
+
+            bool answer = await DisplayAlert("", "Do you want to Sign Out?", "Yes", "No");
+
+            if (answer)
+            {
+
+                var accounts = await App.AuthenticationClient.GetAccountsAsync();
+
+                while (accounts.Any())
+                {
+                    // Remove Accounts from cache
+                    await App.AuthenticationClient.RemoveAsync(accounts.First());
+                    accounts = await App.AuthenticationClient.GetAccountsAsync();
+                }
+                Application.Current.MainPage = new NavigationPage(new VMVPage());
+                authResult = null;
+            }
+            else
+            {
+                 Application.Current.MainPage = new NavigationPage(new VMVPage());
+            }
+        }
+    }
+}
