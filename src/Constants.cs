@@ -7,10 +7,10 @@ namespace TELROTEC
     public static class Constants
     {
         // Update the Client ID value with the Application ID from the Application Registration portal
-        public static readonly string ClientId = "YOUR_CLIENT_ID";
+        public static readonly string ClientId = "00000000-0000-0000-0000-000000000000";
 
         // Update the Redirect URI
-        public const string RedirectUri = "msalYOUR_CLIENT_ID://auth";
+        public const string RedirectUri = "msal00000000-0000-0000-0000-000000000000://auth";
 
         public static string[] Scopes = { "User.Read" };
         /// <summary>

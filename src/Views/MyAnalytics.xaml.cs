@@ -1,11 +1,9 @@
 using System;
 
 using TELROTEC;
-using TELROTEC.ViewModels;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using TELROTEC.Assemblers;
 using System.Net.Http.Headers;
 using Microsoft.Identity.Client;
 using System.Net.Http;
