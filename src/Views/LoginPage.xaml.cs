@@ -49,6 +49,18 @@ namespace TELROTEC.Views
 
         }
 
+        async void TapGestureRecognizerSignIn_Tapped(System.Object sender, System.EventArgs e)
+        {
+            try
+            {
+                AuthenticationResult authResult = await App.AuthenticationClient.AcquireTokenInteractive(Constants.Scopes)
+                   .WithParentActivityOrWindow(App.UIParent)
+                   .ExecuteAsync();
+                await Navigation.PushAsync(new VMVPage());
+            }
+            catch (Exception) { }
+        }
+
         async void TapGestureRecognizerForgotPassword_Tapped(System.Object sender, System.EventArgs e)
         {
             await Navigation.PushAsync(new ForgotPassword());
