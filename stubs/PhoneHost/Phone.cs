@@ -103,7 +103,7 @@ namespace PhoneHost
                 Console.WriteLine("  web: " + (web.Source as UrlWebViewSource)?.Url);
         }
 
-        static IEnumerable<View> Views(Element element)
+        public static IEnumerable<View> Views(Element element)
         {
             foreach (var child in ((IElementController)element).LogicalChildren)
             {
