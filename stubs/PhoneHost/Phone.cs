@@ -134,7 +134,11 @@ namespace PhoneHost
 
             public override void Send(SendOrPostCallback d, object state) => d(state);
 
-            public override void OperationStarted() => Interlocked.Increment(ref running);
+            public override void OperationStarted()
+            {
+                lock (work)
+                    running++;
+            }
 
             public override void OperationCompleted()
             {
