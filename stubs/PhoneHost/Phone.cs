@@ -65,6 +65,7 @@ namespace PhoneHost
             {
                 navigation.IsPlatformEnabled = true;
                 navigation.Pushed += (sender, e) => Show(e.Page);
+                navigation.Popped += (sender, e) => Show(Shown);
             }
             Show(Shown);
         }
@@ -91,12 +92,15 @@ namespace PhoneHost
         }
 
         /// <summary>
-        /// Writes the page shown: its class, its labels, its images and its WebView's address.
+        /// Writes the page shown: its class, the navigation stack, its labels, its images and its
+        /// WebView's address.
         /// </summary>
         public static void Describe()
         {
             var views = Views(Shown).ToList();
             Console.WriteLine($"[{Shown.GetType().Name}]");
+            if (navigation != null)
+                Console.WriteLine("  stack: " + string.Join(" > ", navigation.Navigation.NavigationStack.Select(p => p.GetType().Name)));
             Console.WriteLine("  labels: " + string.Join(" | ", views.OfType<Label>().Select(l => l.Text)));
             Console.WriteLine("  images: " + string.Join(" | ", views.OfType<Image>().Select(i => (i.Source as FileImageSource)?.File)));
             foreach (var web in views.OfType<WebView>())
