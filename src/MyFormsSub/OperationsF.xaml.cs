@@ -19,8 +19,7 @@ namespace TELROTEC.MyFormsSub
 
         async void TapGestureRecognizerBackArrow_Tapped(object sender, EventArgs e)
         {
-            // Pushes a new MyForms instance, which leaves this page on the stack beneath it.
-            await Navigation.PushAsync(new TELROTEC.Views.MyForms());
+            await Navigation.PopAsync();
         }
 
         /// <summary>

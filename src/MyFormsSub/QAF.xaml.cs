@@ -20,7 +20,7 @@ namespace TELROTEC.MyFormsSub
         /// </summary>
         private async void TapGestureRecognizerBackArrow_Tapped(object sender, EventArgs e)
         {
-            await Navigation.PushAsync(new Views.MyForms());
+            await Navigation.PopAsync();
         }
         /// <summary>
         /// Handler names do not follow the form titles; this one opens the auditor evaluation form.

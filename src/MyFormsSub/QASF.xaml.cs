@@ -20,9 +20,7 @@ namespace TELROTEC.MyFormsSub
         // BACK ARROW FUNCTION
         private async void TapGestureRecognizerBackArrow_Tapped(object sender, EventArgs e)
         {
-            // Pushes a new forms menu on top of this page rather than popping it, so this page
-            // stays underneath on the navigation stack.
-            await Navigation.PushAsync(new Views.MyForms());
+            await Navigation.PopAsync();
         }
 
         //BAGGAGE

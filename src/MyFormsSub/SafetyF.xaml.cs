@@ -17,7 +17,7 @@ namespace TELROTEC.MyFormsSub
         }
         private async void TapGestureRecognizerBackArrow_Tapped(object sender, EventArgs e)
         {
-            await Navigation.PushAsync(new Views.MyForms());
+            await Navigation.PopAsync();
         }
         /// <summary>
         /// Opens the "Safety Audit Checklist - CH" form. The Frame and the Label in row 1 both call

@@ -15,9 +15,7 @@ namespace TELROTEC.MyFormsSub
         private async void TapGestureRecognizerBackArrow_Tapped(object sender, EventArgs e)
 
         {
-            // Pushes a new MyForms page instead of popping, so each tap deepens the navigation
-            // stack.
-            await Navigation.PushAsync(new Views.MyForms());
+            await Navigation.PopAsync();
 
         }
 

@@ -16,12 +16,11 @@ namespace TELROTEC.MyFormsSub
         }
 
         /// <summary>
-        /// Pushes a new MyForms page instead of popping this one, so each return adds another page
-        /// to the navigation stack.
+        /// Pops this page, back to the MyForms page beneath it.
         /// </summary>
         async void TapGestureRecognizerBackArrow_Tapped(object sender, EventArgs e)
         {
-            await Navigation.PushAsync(new MyForms());
+            await Navigation.PopAsync();
         }
 
         /// <summary>

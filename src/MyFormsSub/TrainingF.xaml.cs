@@ -16,9 +16,7 @@ namespace TELROTEC.MyFormsSub
 
         private async void TapGestureRecognizerBackArrow_Tapped(object sender, EventArgs e)
         {
-            // Pushes a new forms menu page onto the stack rather than popping back to an earlier
-            // one.
-            await this.Navigation.PushAsync(new Views.MyForms());
+            await this.Navigation.PopAsync();
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace TELROTEC.Views
         AuthenticationResult authenticationResult = null;
         AuthenticationResult authResult;
         /// <summary>
-        /// Keeps the sign-in result only so the back arrow can hand it back to the profile page.
+        /// Keeps the sign-in result it was opened with; the back arrow pops back to the page beneath.
         /// </summary>
         public HelpdeskPage(AuthenticationResult authResult)
         {
@@ -22,8 +22,7 @@ namespace TELROTEC.Views
         private async void TapGestureRecognizerBackArrow_Tapped(object sender, EventArgs e)
         {
             authenticationResult = authResult;
-            // Opens a new profile page built from the stored sign-in result.
-            await Navigation.PushAsync(new ProfilePage(authResult));
+            await Navigation.PopAsync();
         }
     }
 }

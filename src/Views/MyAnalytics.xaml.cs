@@ -18,13 +18,9 @@ namespace TELROTEC.Views
             InitializeComponent();
         }
 
-        /// <summary>
-        /// Pushes a new HomePage instead of popping, so this page stays on the navigation stack
-        /// beneath it.
-        /// </summary>
         async void TapGestureRecognizerBackArrow_Tapped(System.Object sender, System.EventArgs e)
         {
-            await Navigation.PushAsync(new HomePage());
+            await Navigation.PopAsync();
         }
     }
 }

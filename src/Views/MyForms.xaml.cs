@@ -14,7 +14,7 @@ namespace TELROTEC.Views
 
         async void TapGestureRecognizerBackArrow_Tapped(object sender, System.EventArgs e)
         {
-            await Navigation.PushAsync(new HomePage());
+            await Navigation.PopAsync();
         }
 
         /// <summary>

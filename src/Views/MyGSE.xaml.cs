@@ -17,8 +17,7 @@ namespace TELROTEC.Views
         /// </summary>
         async void TapGestureRecognizerBackArrow_Tapped(object sender, EventArgs e)
         {
-            // Pushes a new HomePage, leaving this page on the stack beneath.
-            await Navigation.PushAsync(new HomePage());
+            await Navigation.PopAsync();
         }
     }
 }

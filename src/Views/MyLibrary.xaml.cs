@@ -17,13 +17,11 @@ namespace TELROTEC.Views
             InitializeComponent();
         }
         /// <summary>
-        /// Event handlers must return void, so no caller sees a failure from the awaited push.
+        /// Event handlers must return void, so no caller sees a failure from the awaited pop.
         /// </summary>
         private async void TapGestureRecognizerBackArrow_Tapped(object sender, System.EventArgs e)
         {
-            // Pushes a new HomePage rather than popping, so this page stays on the navigation
-            // stack beneath it.
-            await Navigation.PushAsync(new HomePage());
+            await Navigation.PopAsync();
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace TELROTEC.Views {
         /// </summary>
         private async void TapGestureRecognizerBackArrow_Tapped(object sender, EventArgs e)
         {
-            await Navigation.PushAsync(new HomePage());
+            await Navigation.PopAsync();
         }
     }
 }

@@ -47,7 +47,7 @@ namespace TELROTEC.Views
 
         async void TapGestureRecognizerBackArrow_Tapped(object sender, EventArgs e)
         {
-            await Navigation.PushAsync(new HomePage());
+            await Navigation.PopAsync();
         }
 
         async void TapGestureRecognizerSignOut_Tapped(object sender, EventArgs e)
@@ -69,10 +69,6 @@ namespace TELROTEC.Views
                 }
                 Application.Current.MainPage = new NavigationPage(new VMVPage());
                 authResult = null;
-            }
-            else
-            {
-                 Application.Current.MainPage = new NavigationPage(new VMVPage());
             }
         }
     }

@@ -79,15 +79,15 @@ namespace TELROTEC.Tests
         }
 
         [Fact]
-        public void SignOut_No_KeepsTheAccountAndRestarts()
+        public void SignOut_No_KeepsTheAccountAndStaysOnProfile()
         {
-            var app = Start(signedIn: true, input: "No\n");
-            var before = app.MainPage;
+            Start(signedIn: true, input: "No\n");
+            Tap("Continue", "Profile.png");
+            var profile = Shown<ProfilePage>();
 
-            Tap("Continue", "Profile.png", "Sign Out");
+            Tap("Sign Out");
 
-            Assert.NotSame(before, app.MainPage);
-            Shown<VMVPage>();
+            Assert.Same(profile, Phone.Shown);
             Assert.Single(Accounts());
         }
 
@@ -95,16 +95,21 @@ namespace TELROTEC.Tests
         public void BackArrows_ProfileToHomeAndHelpdeskToProfile()
         {
             Start(signedIn: true);
-            Tap("Continue", "Profile.png", "BackArrow.png");
-            Shown<HomePage>();
+            Tap("Continue");
+            var home = Shown<HomePage>();
+            Tap("Profile.png");
+            var profile = Shown<ProfilePage>();
 
             var authResult = App.AuthenticationClient.AcquireTokenSilent(Constants.Scopes, Accounts().First())
                 .ExecuteAsync().GetAwaiter().GetResult();
             Phone.Shown.Navigation.PushAsync(new HelpdeskPage(authResult)).GetAwaiter().GetResult();
             Tap("BackArrow.png");
 
-            Shown<ProfilePage>();
+            Assert.Same(profile, Phone.Shown);
             Assert.Contains("Welcome " + Name, Labels());
+
+            Tap("BackArrow.png");
+            Assert.Same(home, Phone.Shown);
         }
 
         static IAccount[] Accounts() =>

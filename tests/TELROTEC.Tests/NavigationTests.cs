@@ -149,14 +149,18 @@ namespace TELROTEC.Tests
             foreach (var section in Sections.Keys)
             {
                 Start(signedIn: true);
-                Tap("Continue", section, "BackArrow.png");
-                Shown<HomePage>();
+                Tap("Continue");
+                var home = Shown<HomePage>();
+                Tap(section, "BackArrow.png");
+                Assert.Same(home, Phone.Shown);
             }
             foreach (var category in FormPages.Keys)
             {
                 Start(signedIn: true);
-                Tap("Continue", "My Forms", category, "BackArrow.png");
-                Shown<MyForms>();
+                Tap("Continue", "My Forms");
+                var forms = Shown<MyForms>();
+                Tap(category, "BackArrow.png");
+                Assert.Same(forms, Phone.Shown);
             }
         }
 
