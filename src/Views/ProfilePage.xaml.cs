@@ -52,12 +52,11 @@ namespace TELROTEC.Views
 
         async void TapGestureRecognizerSignOut_Tapped(object sender, EventArgs e)
         {
-            authenticationResult = authResult;
-
             bool answer = await DisplayAlert("", "Do you want to Sign Out?", "Yes", "No");
 
             if (answer)
             {
+                authenticationResult = authResult;
 
                 var accounts = await App.AuthenticationClient.GetAccountsAsync();
 

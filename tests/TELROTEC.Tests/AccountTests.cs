@@ -89,6 +89,11 @@ namespace TELROTEC.Tests
 
             Assert.Same(profile, Phone.Shown);
             Assert.Single(Accounts());
+
+            // What the phone does when the app goes to the background and comes back.
+            profile.SendDisappearing();
+            profile.SendAppearing();
+            Assert.Contains("Welcome " + Name, Labels());
         }
 
         [Fact]
