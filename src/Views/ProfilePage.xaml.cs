@@ -1,9 +1,7 @@
 using Microsoft.Identity.Client;
 using System;
-using System.Collections.Generic;
 using System.IdentityModel.Tokens.Jwt;
 using System.Linq;
-using System.Security.Claims;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -22,15 +20,14 @@ namespace TELROTEC.Views
         }
         protected override void OnAppearing()
         {
-            GetCliams();
+            GetClaims();
             base.OnAppearing();
         }
-        public void GetCliams()
+        public void GetClaims()
         {
             if (authenticationResult.IdToken != null)
             {
                 JwtSecurityToken securityToken = new JwtSecurityTokenHandler().ReadJwtToken(authenticationResult.IdToken);
-                List<Claim> claims = securityToken.Claims.ToList();
                 if (securityToken != null)
                 {
                     welcome.Text = "Welcome " + securityToken.Claims.FirstOrDefault(x => x.Type.Equals("name"))?.Value;
