@@ -1,16 +1,15 @@
-#pragma warning disable 108 // new keyword hiding
-#pragma warning disable 114 // new keyword hiding
-namespace TELROTEC.Views {
-    using System;
-    using Xamarin.Forms;
-    using Xamarin.Forms.Xaml;
-    
-    
-    [global::Xamarin.Forms.Xaml.XamlCompilationAttribute(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
-    public partial class MyLinks : global::Xamarin.Forms.ContentPage {
-        
-        public MyLinks() {
-            this.InitializeComponent();
+using System;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace TELROTEC.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class MyLinks : ContentPage
+    {
+        public MyLinks()
+        {
+            InitializeComponent();
         }
 
         /// <summary>
